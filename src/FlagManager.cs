@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Progress flags. For item N (1-10): N = picked up, 10+N = held, 20+N = used up; 78 and up are
+/// progress flags.
+/// </summary>
+public class FlagManager : SingletonMonoBehaviour<FlagManager>
+{
+    // 0〜134番まで使う
+    public bool[] flags = new bool[135];
+}
