@@ -15,6 +15,17 @@ public class Moves : MonoBehaviour
     // 枠
     public GameObject Waku1, Waku2, Waku3, Waku4, Waku5, Waku6, Waku7, Waku8, Waku9, Waku10;
 
+    // 所持: item N is held while picked up and not used up, and its frame shows while it is held
+    void Update()
+    {
+        GameObject[] waku = { Waku1, Waku2, Waku3, Waku4, Waku5, Waku6, Waku7, Waku8, Waku9, Waku10 };
+        for (int n = 1; n <= 10; n++)
+        {
+            FlagManager.Instance.flags[10 + n] = FlagManager.Instance.flags[n] && !FlagManager.Instance.flags[20 + n];
+            waku[n - 1].SetActive(FlagManager.Instance.flags[10 + n]);
+        }
+    }
+
     // BGM再生停止法則
     public void UMIbgmPlay()
     {
