@@ -16,11 +16,11 @@ string line;
 while ((line = Console.ReadLine()) != null)
 {
     line = line.Trim();
-    string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
     if (line.Length == 0)
     {
         continue;
     }
+    string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
     if (words.Length == 2 && words[0] == "wait" && float.TryParse(words[1], NumberStyles.Float, CultureInfo.InvariantCulture, out float seconds))
     {
         Engine.Pass(seconds);
