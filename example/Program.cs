@@ -8,9 +8,8 @@ using System.Linq;
 using UnityEngine;
 
 Dictionary<string, string> shown = new Dictionary<string, string>();
-bool[] flagsShown = new bool[0];
-
 Scenes.Open("game");
+bool[] flagsShown = new bool[FlagManager.Instance.flags.Length];
 Report();
 string line;
 while ((line = Console.ReadLine()) != null)
@@ -53,14 +52,14 @@ void Report()
     shown = now;
 
     bool[] flags = FlagManager.Instance != null ? FlagManager.Instance.flags : flagsShown;
-    Flags("flags set", i => flags[i] && !(i < flagsShown.Length && flagsShown[i]), flags.Length);
-    Flags("flags cleared", i => !flags[i] && i < flagsShown.Length && flagsShown[i], flags.Length);
+    Flags("flags set", i => flags[i] && !flagsShown[i]);
+    Flags("flags cleared", i => !flags[i] && flagsShown[i]);
     flagsShown = (bool[])flags.Clone();
 }
 
-void Flags(string label, Func<int, bool> changed, int count)
+void Flags(string label, Func<int, bool> changed)
 {
-    int[] numbers = Enumerable.Range(0, count).Where(changed).ToArray();
+    int[] numbers = Enumerable.Range(0, flagsShown.Length).Where(changed).ToArray();
     if (numbers.Length > 0)
     {
         Console.WriteLine(label + ": " + string.Join(" ", numbers));
