@@ -41,13 +41,13 @@ public class Moves : MonoBehaviour
     public void Save()
     {
         // flags配列のサイズに応じてループ
-        for (int i = 0; i < SingletonMonoBehaviour<FlagManager>.Instance.flags.Length; i++)
+        for (int i = 0; i < FlagManager.Instance.flags.Length; i++)
         {
             // フラグ番号を3桁の文字列に変換（例: 1 -> "001", 2 -> "002"）
             string flagKey = string.Format("flag{0:D3}", i);
             
             // フラグの値をセーブ（1 または 0）
-            PlayerPrefs.SetInt(flagKey, SingletonMonoBehaviour<FlagManager>.Instance.flags[i] ? 1 : 0);
+            PlayerPrefs.SetInt(flagKey, FlagManager.Instance.flags[i] ? 1 : 0);
         }
     }
 
